@@ -1,0 +1,20 @@
+// Stands in for Unity's Debug class off Unity: writes to the console.
+using System;
+
+namespace UnityEngine{
+    public static class Debug{
+        public static bool isDebugBuild = true;
+
+        public static void Log(object message){
+            Console.WriteLine(message);
+        }
+
+        public static void LogWarning(object message){
+            Console.WriteLine("Warning: " + message);
+        }
+
+        public static void LogError(object message){
+            Console.WriteLine("Error: " + message);
+        }
+    }
+}
