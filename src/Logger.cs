@@ -14,7 +14,6 @@ public class Logger{
         // helper would tag messages with that helper's name instead.
         var frame = trace.GetFrame(1);
         var method = frame.GetMethod().Name;
-        var file = frame.GetFileName();
         StringBuilder sb = new StringBuilder();
         sb.Append("<color=#00ff00ff><b>[ " + method + " ]: </b></color>");
         for(var i=0;i<data.Length;i++){
