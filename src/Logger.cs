@@ -23,9 +23,7 @@ public class Logger{
             sb.Append("\t");
         }
 
-        string final = sb.ToString();
-
-        UnityEngine.Debug.Log(final);
+        UnityEngine.Debug.Log(sb.ToString());
         }
     }
 
